@@ -8,9 +8,6 @@ public class ClickPlay : MonoBehaviour {
 	private SoundController sc;
 	
 	void Start () {
-		// Resolves the controller by the object name "Sound"; the mute toggle fails if no such
-		// object exists when this starts.
-		sc = GameObject.Find ("Sound").GetComponent<SoundController> ();
 	}
 	
 	void Update () {
@@ -36,6 +33,9 @@ public class ClickPlay : MonoBehaviour {
 	/// Flips between sound 1 and 0, setting the global listener volume to match.
 	/// </summary>
 	public void Sound() {
+		// Finds the "Sound" controller per tap, once a reloaded scene's duplicate is gone; the
+		// toggle fails if no such object exists.
+		sc = GameObject.Find ("Sound").GetComponent<SoundController> ();
 		if(sc.sound == 1) {
 			AudioListener.volume = 0;
 			sc.sound = 0;

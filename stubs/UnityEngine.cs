@@ -41,11 +41,9 @@ public static class Application {
 
 	static void Main (string[] args) {
 		foreach (var click in args[2..]) {
-			if (!GameObject.all.Contains (menu)) {
-				new SoundController { name = "Sound" }.SendMessage ("Start");
-				menu = new ClickPlay { more_url = args[0], rate_url = args[1] };
-				menu.SendMessage ("Start");
-			}
+			if (!GameObject.all.Contains (menu))
+				foreach (var o in new MonoBehaviour[] { menu = new ClickPlay { more_url = args[0], rate_url = args[1] }, new SoundController { name = "Sound" } })
+					o.SendMessage ("Start");
 			var p = click.Split (':');
 			menu.SendMessage (p[0], p.Length > 1 ? [int.Parse (p[1])] : []);
 		}
